@@ -16,24 +16,21 @@ namespace JALREVAN.TcgDex.Serialization
     using global::System.Text.Json;
     using global::System.Text.Json.Nodes;
     using global::System.Text.Json.Serialization;
-    using global::System.Text.Json.Serialization.Converters;
     using global::System.Text.Json.Serialization.Metadata;
 
     // The context is built with camelCase naming, so a property such as ReleaseDate is read and
     // written as "releaseDate". Only the types listed in the attributes below, and the types they
     // reach, get metadata from this context.
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "10.0.14.37416")]
-    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(PropertyNamingPolicy = global::System.Text.Json.Serialization.JsonKnownNamingPolicy.CamelCase)]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Models.Card))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Models.Set))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Models.Serie))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::JALREVAN.TcgDex.Models.CardResume>))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::JALREVAN.TcgDex.Models.SetResume>))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::JALREVAN.TcgDex.Models.SerieResume>))]
-    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Serialization.CatalogEntry))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Models.CatalogEntry))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<string>))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<int>))]
-    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Http.ProblemDetails))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Models.ProblemDetails))]
     internal sealed partial class TcgDexJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
         // Builds the deserialization metadata for Set, with one entry per public property. The

@@ -17,20 +17,18 @@ namespace JALREVAN.TcgDex.Serialization
     using global::System.Text.Encodings.Web;
     using global::System.Text.Json;
     using global::System.Text.Json.Serialization;
-    using global::System.Text.Json.Serialization.Converters;
     using global::System.Text.Json.Serialization.Metadata;
 
-    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(PropertyNamingPolicy = global::System.Text.Json.Serialization.JsonKnownNamingPolicy.CamelCase)]
-    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Card))]
-    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Set))]
-    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Serie))]
-    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::JALREVAN.TcgDex.CardResume>))]
-    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::JALREVAN.TcgDex.SetResume>))]
-    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::JALREVAN.TcgDex.SerieResume>))]
-    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.CatalogEntry))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Models.Card))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Models.Set))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Models.Serie))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::JALREVAN.TcgDex.Models.CardResume>))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::JALREVAN.TcgDex.Models.SetResume>))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::JALREVAN.TcgDex.Models.SerieResume>))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Models.CatalogEntry))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<string>))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<int>))]
-    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.ProblemDetails))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::JALREVAN.TcgDex.Models.ProblemDetails))]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "10.0.14.37416")]
     internal sealed partial class TcgDexJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
@@ -43,76 +41,76 @@ namespace JALREVAN.TcgDex.Serialization
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::JALREVAN.TcgDex.Serie),
+                DeclaringType = typeof(global::JALREVAN.TcgDex.Models.Serie),
                 Converter = null,
-                Getter = static obj => ((global::JALREVAN.TcgDex.Serie)obj).ReleaseDate,
-                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Serie)obj).ReleaseDate = value,
+                Getter = static obj => ((global::JALREVAN.TcgDex.Models.Serie)obj).ReleaseDate,
+                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Models.Serie)obj).ReleaseDate = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
                 PropertyName = "ReleaseDate",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Serie).GetProperty("ReleaseDate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(global::System.DateOnly?), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Models.Serie).GetProperty("ReleaseDate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(global::System.DateOnly?), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.DateOnly?>(options, info0);
 
-            var info1 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::JALREVAN.TcgDex.SetResume?>
+            var info1 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::JALREVAN.TcgDex.Models.SetResume?>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::JALREVAN.TcgDex.Serie),
+                DeclaringType = typeof(global::JALREVAN.TcgDex.Models.Serie),
                 Converter = null,
-                Getter = static obj => ((global::JALREVAN.TcgDex.Serie)obj).FirstSet,
-                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Serie)obj).FirstSet = value,
+                Getter = static obj => ((global::JALREVAN.TcgDex.Models.Serie)obj).FirstSet,
+                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Models.Serie)obj).FirstSet = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
                 PropertyName = "FirstSet",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Serie).GetProperty("FirstSet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(global::JALREVAN.TcgDex.SetResume), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Models.Serie).GetProperty("FirstSet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(global::JALREVAN.TcgDex.Models.SetResume), global::System.Array.Empty<global::System.Type>(), null),
             };
-            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::JALREVAN.TcgDex.SetResume>(options, info1);
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::JALREVAN.TcgDex.Models.SetResume>(options, info1);
 
-            var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::JALREVAN.TcgDex.SetResume?>
+            var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::JALREVAN.TcgDex.Models.SetResume?>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::JALREVAN.TcgDex.Serie),
+                DeclaringType = typeof(global::JALREVAN.TcgDex.Models.Serie),
                 Converter = null,
-                Getter = static obj => ((global::JALREVAN.TcgDex.Serie)obj).LastSet,
-                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Serie)obj).LastSet = value,
+                Getter = static obj => ((global::JALREVAN.TcgDex.Models.Serie)obj).LastSet,
+                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Models.Serie)obj).LastSet = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
                 PropertyName = "LastSet",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Serie).GetProperty("LastSet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(global::JALREVAN.TcgDex.SetResume), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Models.Serie).GetProperty("LastSet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(global::JALREVAN.TcgDex.Models.SetResume), global::System.Array.Empty<global::System.Type>(), null),
             };
-            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::JALREVAN.TcgDex.SetResume>(options, info2);
+            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::JALREVAN.TcgDex.Models.SetResume>(options, info2);
 
-            var info3 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.IReadOnlyList<global::JALREVAN.TcgDex.SetResume>?>
+            var info3 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.IReadOnlyList<global::JALREVAN.TcgDex.Models.SetResume>?>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::JALREVAN.TcgDex.Serie),
+                DeclaringType = typeof(global::JALREVAN.TcgDex.Models.Serie),
                 Converter = null,
-                Getter = static obj => ((global::JALREVAN.TcgDex.Serie)obj).Sets,
-                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Serie)obj).Sets = value,
+                Getter = static obj => ((global::JALREVAN.TcgDex.Models.Serie)obj).Sets,
+                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Models.Serie)obj).Sets = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
                 PropertyName = "Sets",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Serie).GetProperty("Sets", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(global::System.Collections.Generic.IReadOnlyList<global::JALREVAN.TcgDex.SetResume>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Models.Serie).GetProperty("Sets", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(global::System.Collections.Generic.IReadOnlyList<global::JALREVAN.TcgDex.Models.SetResume>), global::System.Array.Empty<global::System.Type>(), null),
             };
-            properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Generic.IReadOnlyList<global::JALREVAN.TcgDex.SetResume>?>(options, info3);
+            properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Generic.IReadOnlyList<global::JALREVAN.TcgDex.Models.SetResume>?>(options, info3);
             properties[3].IsGetNullable = false;
             properties[3].IsSetNullable = false;
 
@@ -121,17 +119,17 @@ namespace JALREVAN.TcgDex.Serialization
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::JALREVAN.TcgDex.SerieResume),
+                DeclaringType = typeof(global::JALREVAN.TcgDex.Models.SerieResume),
                 Converter = null,
-                Getter = static obj => ((global::JALREVAN.TcgDex.SerieResume)obj).Id,
-                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.SerieResume)obj).Id = value,
+                Getter = static obj => ((global::JALREVAN.TcgDex.Models.SerieResume)obj).Id,
+                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Models.SerieResume)obj).Id = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
                 PropertyName = "Id",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.SerieResume).GetProperty("Id", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Models.SerieResume).GetProperty("Id", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info4);
             properties[4].IsGetNullable = false;
@@ -142,17 +140,17 @@ namespace JALREVAN.TcgDex.Serialization
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::JALREVAN.TcgDex.SerieResume),
+                DeclaringType = typeof(global::JALREVAN.TcgDex.Models.SerieResume),
                 Converter = null,
-                Getter = static obj => ((global::JALREVAN.TcgDex.SerieResume)obj).Name,
-                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.SerieResume)obj).Name = value,
+                Getter = static obj => ((global::JALREVAN.TcgDex.Models.SerieResume)obj).Name,
+                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Models.SerieResume)obj).Name = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
                 PropertyName = "Name",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.SerieResume).GetProperty("Name", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Models.SerieResume).GetProperty("Name", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[5] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info5);
             properties[5].IsGetNullable = false;
@@ -163,24 +161,24 @@ namespace JALREVAN.TcgDex.Serialization
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::JALREVAN.TcgDex.SerieResume),
+                DeclaringType = typeof(global::JALREVAN.TcgDex.Models.SerieResume),
                 Converter = null,
-                Getter = static obj => ((global::JALREVAN.TcgDex.SerieResume)obj).Logo,
-                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.SerieResume)obj).Logo = value,
+                Getter = static obj => ((global::JALREVAN.TcgDex.Models.SerieResume)obj).Logo,
+                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Models.SerieResume)obj).Logo = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
                 PropertyName = "Logo",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.SerieResume).GetProperty("Logo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Models.SerieResume).GetProperty("Logo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[6] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info6);
 
             return properties;
         }
 
-        private void SerieSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::JALREVAN.TcgDex.Serie? value)
+        private void SerieSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::JALREVAN.TcgDex.Models.Serie? value)
         {
             if (value is null)
             {
@@ -203,26 +201,26 @@ namespace JALREVAN.TcgDex.Serialization
             writer.WriteEndObject();
         }
 
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::JALREVAN.TcgDex.SerieResume> SerieResume
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::JALREVAN.TcgDex.Models.SerieResume> SerieResume
         {
-            get => _SerieResume ?? (_SerieResume = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::JALREVAN.TcgDex.SerieResume>)Options.GetTypeInfo(typeof(global::JALREVAN.TcgDex.SerieResume)));
+            get => _SerieResume ?? (_SerieResume = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::JALREVAN.TcgDex.Models.SerieResume>)Options.GetTypeInfo(typeof(global::JALREVAN.TcgDex.Models.SerieResume)));
         }
 
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::JALREVAN.TcgDex.SerieResume> Create_SerieResume(global::System.Text.Json.JsonSerializerOptions options)
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::JALREVAN.TcgDex.Models.SerieResume> Create_SerieResume(global::System.Text.Json.JsonSerializerOptions options)
         {
-            if (!TryGetTypeInfoForRuntimeCustomConverter<global::JALREVAN.TcgDex.SerieResume>(options, out var jsonTypeInfo))
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::JALREVAN.TcgDex.Models.SerieResume>(options, out var jsonTypeInfo))
             {
-                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::JALREVAN.TcgDex.SerieResume>
+                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::JALREVAN.TcgDex.Models.SerieResume>
                 {
-                    ObjectCreator = static () => new global::JALREVAN.TcgDex.SerieResume(),
+                    ObjectCreator = static () => new global::JALREVAN.TcgDex.Models.SerieResume(),
                     ObjectWithParameterizedConstructorCreator = null,
                     PropertyMetadataInitializer = _ => SerieResumePropInit(options),
                     ConstructorParameterMetadataInitializer = null,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.SerieResume).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Models.SerieResume).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null),
                     SerializeHandler = SerieResumeSerializeHandler
                 };
 
-                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::JALREVAN.TcgDex.SerieResume>(options, objectInfo);
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::JALREVAN.TcgDex.Models.SerieResume>(options, objectInfo);
                 jsonTypeInfo.NumberHandling = default;
             }
 
@@ -239,17 +237,17 @@ namespace JALREVAN.TcgDex.Serialization
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::JALREVAN.TcgDex.SerieResume),
+                DeclaringType = typeof(global::JALREVAN.TcgDex.Models.SerieResume),
                 Converter = null,
-                Getter = static obj => ((global::JALREVAN.TcgDex.SerieResume)obj).Id,
-                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.SerieResume)obj).Id = value,
+                Getter = static obj => ((global::JALREVAN.TcgDex.Models.SerieResume)obj).Id,
+                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Models.SerieResume)obj).Id = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
                 PropertyName = "Id",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.SerieResume).GetProperty("Id", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Models.SerieResume).GetProperty("Id", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
             properties[0].IsGetNullable = false;
@@ -260,17 +258,17 @@ namespace JALREVAN.TcgDex.Serialization
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::JALREVAN.TcgDex.SerieResume),
+                DeclaringType = typeof(global::JALREVAN.TcgDex.Models.SerieResume),
                 Converter = null,
-                Getter = static obj => ((global::JALREVAN.TcgDex.SerieResume)obj).Name,
-                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.SerieResume)obj).Name = value,
+                Getter = static obj => ((global::JALREVAN.TcgDex.Models.SerieResume)obj).Name,
+                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Models.SerieResume)obj).Name = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
                 PropertyName = "Name",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.SerieResume).GetProperty("Name", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Models.SerieResume).GetProperty("Name", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info1);
             properties[1].IsGetNullable = false;
@@ -281,24 +279,24 @@ namespace JALREVAN.TcgDex.Serialization
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::JALREVAN.TcgDex.SerieResume),
+                DeclaringType = typeof(global::JALREVAN.TcgDex.Models.SerieResume),
                 Converter = null,
-                Getter = static obj => ((global::JALREVAN.TcgDex.SerieResume)obj).Logo,
-                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.SerieResume)obj).Logo = value,
+                Getter = static obj => ((global::JALREVAN.TcgDex.Models.SerieResume)obj).Logo,
+                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Models.SerieResume)obj).Logo = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
                 PropertyName = "Logo",
                 JsonPropertyName = null,
-                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.SerieResume).GetProperty("Logo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Models.SerieResume).GetProperty("Logo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info2);
 
             return properties;
         }
 
-        private void SerieResumeSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::JALREVAN.TcgDex.SerieResume? value)
+        private void SerieResumeSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::JALREVAN.TcgDex.Models.SerieResume? value)
         {
             if (value is null)
             {
@@ -313,26 +311,26 @@ namespace JALREVAN.TcgDex.Serialization
             writer.WriteEndObject();
         }
 
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::JALREVAN.TcgDex.Set> Set
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::JALREVAN.TcgDex.Models.Set> Set
         {
-            get => _Set ?? (_Set = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::JALREVAN.TcgDex.Set>)Options.GetTypeInfo(typeof(global::JALREVAN.TcgDex.Set)));
+            get => _Set ?? (_Set = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::JALREVAN.TcgDex.Models.Set>)Options.GetTypeInfo(typeof(global::JALREVAN.TcgDex.Models.Set)));
         }
 
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::JALREVAN.TcgDex.Set> Create_Set(global::System.Text.Json.JsonSerializerOptions options)
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::JALREVAN.TcgDex.Models.Set> Create_Set(global::System.Text.Json.JsonSerializerOptions options)
         {
-            if (!TryGetTypeInfoForRuntimeCustomConverter<global::JALREVAN.TcgDex.Set>(options, out var jsonTypeInfo))
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::JALREVAN.TcgDex.Models.Set>(options, out var jsonTypeInfo))
             {
-                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::JALREVAN.TcgDex.Set>
+                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::JALREVAN.TcgDex.Models.Set>
                 {
-                    ObjectCreator = static () => new global::JALREVAN.TcgDex.Set(),
+                    ObjectCreator = static () => new global::JALREVAN.TcgDex.Models.Set(),
                     ObjectWithParameterizedConstructorCreator = null,
                     PropertyMetadataInitializer = _ => SetPropInit(options),
                     ConstructorParameterMetadataInitializer = null,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Set).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Models.Set).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null),
                     SerializeHandler = SetSerializeHandler
                 };
 
-                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::JALREVAN.TcgDex.Set>(options, objectInfo);
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::JALREVAN.TcgDex.Models.Set>(options, objectInfo);
                 jsonTypeInfo.NumberHandling = default;
             }
 
