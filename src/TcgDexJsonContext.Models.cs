@@ -1092,7 +1092,7 @@ namespace JALREVAN.TcgDex.Serialization
 
         private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] ProblemDetailsPropInit(global::System.Text.Json.JsonSerializerOptions options)
         {
-            var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[3];
+            var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[5];
 
             var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
             {
@@ -1154,6 +1154,46 @@ namespace JALREVAN.TcgDex.Serialization
             
             properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int?>(options, info2);
 
+            var info3 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::JALREVAN.TcgDex.Models.ProblemDetails),
+                Converter = null,
+                Getter = static obj => ((global::JALREVAN.TcgDex.Models.ProblemDetails)obj).Detail,
+                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Models.ProblemDetails)obj).Detail = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Detail",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Models.ProblemDetails).GetProperty("Detail", InstanceMemberBindingFlags, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            
+            properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info3);
+
+            var info4 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::JALREVAN.TcgDex.Models.ProblemDetails),
+                Converter = null,
+                Getter = static obj => ((global::JALREVAN.TcgDex.Models.ProblemDetails)obj).Instance,
+                Setter = static (obj, value) => ((global::JALREVAN.TcgDex.Models.ProblemDetails)obj).Instance = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Instance",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::JALREVAN.TcgDex.Models.ProblemDetails).GetProperty("Instance", InstanceMemberBindingFlags, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            
+            properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info4);
+
             return properties;
         }
 
@@ -1173,6 +1213,8 @@ namespace JALREVAN.TcgDex.Serialization
             writer.WriteString(PropName_title, ((global::JALREVAN.TcgDex.Models.ProblemDetails)value).Title);
             writer.WritePropertyName(PropName_status);
             global::System.Text.Json.JsonSerializer.Serialize(writer, ((global::JALREVAN.TcgDex.Models.ProblemDetails)value).Status, NullableInt32);
+            writer.WriteString(PropName_detail, ((global::JALREVAN.TcgDex.Models.ProblemDetails)value).Detail);
+            writer.WriteString(PropName_instance, ((global::JALREVAN.TcgDex.Models.ProblemDetails)value).Instance);
 
             writer.WriteEndObject();
         }

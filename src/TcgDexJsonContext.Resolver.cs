@@ -282,6 +282,8 @@ namespace JALREVAN.TcgDex.Serialization
         private static readonly global::System.Text.Json.JsonEncodedText PropName_expanded = global::System.Text.Json.JsonEncodedText.Encode("expanded");
         private static readonly global::System.Text.Json.JsonEncodedText PropName_title = global::System.Text.Json.JsonEncodedText.Encode("title");
         private static readonly global::System.Text.Json.JsonEncodedText PropName_status = global::System.Text.Json.JsonEncodedText.Encode("status");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_detail = global::System.Text.Json.JsonEncodedText.Encode("detail");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_instance = global::System.Text.Json.JsonEncodedText.Encode("instance");
         private static readonly global::System.Text.Json.JsonEncodedText PropName_releaseDate = global::System.Text.Json.JsonEncodedText.Encode("releaseDate");
         private static readonly global::System.Text.Json.JsonEncodedText PropName_firstSet = global::System.Text.Json.JsonEncodedText.Encode("firstSet");
         private static readonly global::System.Text.Json.JsonEncodedText PropName_lastSet = global::System.Text.Json.JsonEncodedText.Encode("lastSet");

@@ -31,7 +31,7 @@ try
     Console.WriteLine(JsonSerializer.Serialize(value, typeInfo));
     return 0;
 }
-catch (JsonException e)
+catch (Exception e) when (e is JsonException or IOException or UnauthorizedAccessException)
 {
     Console.Error.WriteLine(e.Message);
     return 1;

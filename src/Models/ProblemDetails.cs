@@ -11,4 +11,10 @@ public class ProblemDetails
 
     /// <summary>HTTP status code.</summary>
     public int? Status { get; set; }
+
+    /// <summary>Explanation of this occurrence of the problem.</summary>
+    public string? Detail { get; set; }
+
+    /// <summary>Address that identifies this occurrence of the problem.</summary>
+    public string? Instance { get; set; }
 }

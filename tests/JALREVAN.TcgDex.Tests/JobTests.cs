@@ -120,8 +120,9 @@ public class JobTests
     [Fact]
     public void ErrorBodyReads()
     {
-        var problem = JsonSerializer.Deserialize("""{"type":"https://errors/not-found","title":"The resource was not found","status":404}""", Context.ProblemDetails)!;
+        var problem = JsonSerializer.Deserialize("""{"type":"https://errors/not-found","title":"The resource was not found","status":404,"detail":"No card has the id a-9.","instance":"/cards/a-9"}""", Context.ProblemDetails)!;
 
         Assert.Equal(("https://errors/not-found", "The resource was not found", 404), (problem.Type, problem.Title, problem.Status));
+        Assert.Equal(("No card has the id a-9.", "/cards/a-9"), (problem.Detail, problem.Instance));
     }
 }
