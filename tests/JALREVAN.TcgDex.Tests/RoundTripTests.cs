@@ -4,7 +4,7 @@ using JALREVAN.TcgDex.Serialization;
 
 namespace JALREVAN.TcgDex.Tests;
 
-public class JobTests
+public class RoundTripTests
 {
     private static readonly TcgDexJsonContext Context = TcgDexJsonContext.Default;
 
